@@ -31,7 +31,7 @@ namespace Task_Tracker
 
         private void Hyperlink_RequestNavigate(object sender, RequestNavigateEventArgs e)
         {
-
+            MessageBox.Show("Task Tracker\n\nKeeps a list of up to eleven tasks: add a typed one, remove the selected one.", "About");
         }
     }
 }
